@@ -9,8 +9,7 @@ namespace Client
         static void Main(string[] args)
         {
             // Relative path, resolved against the current working directory.
-            string configFile = @"client.exe.config";
-            RemotingConfiguration.Configure(configFile);
+            RemotingConfiguration.Configure(@"client.exe.config");
 
             // Configuration must load first, so a type registered there is created as a remote
             // proxy.

@@ -8,8 +8,7 @@ namespace Service
         static void Main(string[] args)
         {
             // Relative path, resolved against the current working directory.
-            string configFile = @"server.exe.config";
-            RemotingConfiguration.Configure(configFile);
+            RemotingConfiguration.Configure(@"server.exe.config");
 
             Console.WriteLine("Serving SomeSAO; press Enter to stop.");
             Console.ReadLine();
